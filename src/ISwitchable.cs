@@ -1,0 +1,5 @@
+namespace OpacityWindowWpf {
+    public interface ISwitchable {
+        void ForwardedObjectState(object state);
+    }
+}
